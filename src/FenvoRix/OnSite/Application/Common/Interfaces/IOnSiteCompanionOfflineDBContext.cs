@@ -1,0 +1,6 @@
+namespace FenvoRix.OnSite.Application.Common.Interfaces
+{
+    public interface IOnSiteCompanionOfflineDBContext
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Application.Common.Interfaces
+{
+    public interface IServiceConstantFactory
+    {
+        Guid DefectServiceId { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.CentralisedNotification.AlertNotificationWidget
+{
+    public class AlertNotificationWidgetInfoFilterUser
+    {
+        public Guid AlertNotificationWidgetInfoFilterUserId { get; set; }
+    }
+}

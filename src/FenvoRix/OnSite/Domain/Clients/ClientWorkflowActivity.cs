@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.Clients
+{
+    public class ClientWorkflowActivity
+    {
+        public Guid ClientWorkflowActivityId { get; set; }
+    }
+}

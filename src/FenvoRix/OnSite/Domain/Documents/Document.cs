@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.Documents
+{
+    public class Document
+    {
+        public Guid DocumentId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.Jobs.DefectActivities
+{
+    public class DefectActivity
+    {
+        public Guid DefectActivityId { get; set; }
+    }
+}

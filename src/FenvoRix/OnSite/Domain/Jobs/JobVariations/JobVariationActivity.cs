@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.Jobs.JobVariations
+{
+    public class JobVariationActivity
+    {
+        public Guid JobVariationActivityId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.Messages
+{
+    public class Message
+    {
+        public Guid MessageId { get; set; }
+    }
+}

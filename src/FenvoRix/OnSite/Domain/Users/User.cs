@@ -1,0 +1,9 @@
+using System;
+
+namespace FenvoRix.OnSite.Domain.Users
+{
+    public class User
+    {
+        public Guid UserId { get; set; }
+    }
+}
